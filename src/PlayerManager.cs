@@ -1,0 +1,8 @@
+public class PlayerManager
+{
+	public static PlayerManager Instance;
+	public PlayerManager()
+	{
+		Instance = this;
+	}
+}
